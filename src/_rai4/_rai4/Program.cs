@@ -16,25 +16,25 @@ namespace órai4
             //Hibás érték
 
             Console.WriteLine("Tomi jegyei: ");
-            int a;
-            if (!int.TryParse(Console.ReadLine(), out a)) a = 0;
-            if (a == 1)
+            int jegy;
+            if (!int.TryParse(Console.ReadLine(), out jegy)) jegy = 0;
+            if (jegy == 1)
             {
                 Console.WriteLine("nem felelt meg");
             }
-            else if (a == 2)
+            else if (jegy == 2)
             {
                 Console.WriteLine("elégséges");
             }
-            else if (a == 3)
+            else if (jegy == 3)
             {
                 Console.WriteLine("közepes");
             }
-            else if (a == 4)
+            else if (jegy == 4)
             {
                 Console.WriteLine("jó");
             }
-            else if (a == 5)
+            else if (jegy == 5)
             {
                 Console.WriteLine("kiváló");
             }
